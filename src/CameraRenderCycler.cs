@@ -15,6 +15,7 @@ public class CameraRenderCycler : MonoBehaviour
 
     void Start() {
         cam = GetComponent<Camera>();
+        StartCoroutine(CameraCycle());
     }
 
     IEnumerator CameraCycle() {
